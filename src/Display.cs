@@ -8,6 +8,14 @@ namespace IEC1107C_4P
 
 	public partial class Display:System.Windows.Forms.Form
 	{	
+		// Meter type and firmware version of the meter; "All on" reads them.
+		public static int mtp, Version;
+		// Item N is on (1) or off (0); written from the indicator's colour.
+		public static int b1, b2, b3, b4, b5, b6, b7, b8, b9, b10, b11, b12, b13, b14, b15;
+		public static int b16, b17, b18, b19, b20, b21, b22, b23, b24, b25, b26, b27, b28, b29, b30;
+		public static int b31, b32, b33, b34, b35, b36, b37, b38, b39, b40, b41, b42, b43, b44, b45;
+		public static int b46, b47, b48, b49, b50, b51, b52, b53, b54, b55, b56, b57, b58, b59, b60;
+		public static int b61, b62, b63, b64, b65, b66, b67, b68, b69, b70, b71, b72, b73, b74, b75;
 		
 		#region _4_ButtonClic
 		/// <summary>
