@@ -896,9 +896,9 @@ namespace IEC1107C_4P
 			this._4_S68.BackColor = Color.Green;
 			Display.b69 = 1;
 			this._4_S69.BackColor = Color.Green;
-			Display.b70 = 1;
 			// Item 71 needs Version 9 or later. Item 70 additionally needs mtp 0 or 2. For
-			// example, Version 9 with mtp 4 turns 71 green and leaves 70's indicator unchanged.
+			// example, Version 9 with mtp 4 turns 71 green and leaves 70's indicator and flag
+			// unchanged.
 			if (Display.Version >= 9)
 			{
 				if (Display.mtp == 0 || Display.mtp == 2)
