@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using IEC1107C_4P;
 using Xunit;
 
 namespace IEC1107C_4P.Tests
